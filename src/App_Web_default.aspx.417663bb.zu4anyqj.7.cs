@@ -11,7 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.WebControls.Expressions;
     using System.Web.DynamicData.ModelProviders;
-    using Telerik.Web.UI.Widgets;
     using Telerik.Web.UI;
     
     
@@ -31,7 +30,7 @@ namespace ASP {
             // CausesValidation is false so generating a request code still posts back when other
             // validators on the page would fail.
             @__ctrl1.CausesValidation = false;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             // The trace hook expects exactly five slots: the control, a null, two integers and a
             // flag. The flag is true for literal markup pieces and false for server controls.
             object[] @__parser1 = new object[5];
@@ -49,7 +48,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control168() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"vertical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                         ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -73,7 +72,7 @@ namespace ASP {
             // MaxLength limits typing in the browser to 300 characters, matching the 300-pixel
             // width. It is not enforced on the server, so a posted value can still be longer.
             @__ctrl1.MaxLength = 300;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -89,7 +88,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control169() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                             <br /><br />\r\n\r\n                             <strong>Allow the Emergency Access login to make changes in the Security Administrators menu:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                         ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -149,7 +148,7 @@ namespace ASP {
             // exactly "True" then "False". Code that selects by value relies on these strings
             // matching a boolean's text form.
             this.__BuildControl__control170(@__ctrl1.Items);
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -165,7 +164,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control173() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"vertical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                          ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -189,7 +188,7 @@ namespace ASP {
             // Same as the other request-code buttons: validation is skipped so the postback is
             // never blocked by unrelated fields.
             @__ctrl1.CausesValidation = false;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -205,7 +204,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control174() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"vertical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                         ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -229,7 +228,7 @@ namespace ASP {
             // The request-code box allows up to 300 characters, the same as the other feature code
             // boxes.
             @__ctrl1.MaxLength = 300;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -245,7 +244,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control175() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n                             \r\n                             <br /><br />\r\n\r\n                             <strong>Allow the use of Multiple Open Tabs in your browser when using Passwordstate (Excludes Permalinks):</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                         ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -297,7 +296,7 @@ namespace ASP {
             // read-only until unlocked.
             @__ctrl1.Enabled = false;
             this.__BuildControl__control176(@__ctrl1.Items);
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -313,7 +312,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control179() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"vertical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                          ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -337,7 +336,7 @@ namespace ASP {
             // Validation is skipped so this button works no matter what the other tabs' fields
             // contain.
             @__ctrl1.CausesValidation = false;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -353,7 +352,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control180() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"vertical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                                         ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -377,7 +376,7 @@ namespace ASP {
             // 300 characters, consistent with Code3 and Code4, so every request code must fit
             // within that length.
             @__ctrl1.MaxLength = 300;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -393,7 +392,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control181() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                             <br /><br />\r\n                            If needed, you can clear any Request Codes above by clicking the following button:&nbsp;&nbsp;\r\n                            ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -417,7 +416,7 @@ namespace ASP {
             // Clearing skips validation, so it still runs when the text boxes hold invalid or
             // empty values.
             @__ctrl1.CausesValidation = false;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -433,7 +432,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control182() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                            <br /><br />\r\n                        </fieldset>\r\n        \r\n                         <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Unlock Feature</legend>\r\n                                Once CybeNex provides you with the appropriate Unlock Code, enter it below and click the Unlock button.<br /><br />\r\n                                ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -458,7 +457,7 @@ namespace ASP {
             // the supplied unlock code may be longer than the request code it answers. The limit
             // applies only in the browser.
             @__ctrl1.MaxLength = 700;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -476,7 +475,7 @@ namespace ASP {
             // The single space keeps the unlock text box and the Unlock button from rendering
             // flush against each other.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl(" ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -500,7 +499,7 @@ namespace ASP {
             // Validation is skipped on unlock, so an empty or malformed unlock code still reaches
             // the server handler, and that handler must deal with it.
             @__ctrl1.CausesValidation = false;
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -516,7 +515,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control184() {
             System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                             <br /><br />\r\n                             </fieldset>                         \r\n                        <br />\r\n                    </div>\r\n                ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -628,7 +627,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl38);
             // The trace call comes only after every child has been added, so whatever the hook
             // records sees the finished view with all its controls.
-            global::admin_featureaccess_default_aspx @__parser1 = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser1 = this;
             object[] @__parser2 = new object[5];
             @__parser2[0] = @__ctrl1;
             @__parser2[1] = null;
@@ -646,7 +645,7 @@ namespace ASP {
             // This literal closes the restricted features tab. It must follow that page view so
             // the markup comment sits after it.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                <!-- End of Restricted Features Tab -->\r\n\r\n            ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
@@ -705,7 +704,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl15);
             System.Web.UI.LiteralControl @__ctrl16 = this.__BuildControl__control185();
             @__parser.AddParsedSubObject(@__ctrl16);
-            global::admin_featureaccess_default_aspx @__parser1 = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser1 = this;
             object[] @__parser2 = new object[5];
             @__parser2[0] = @__ctrl1;
             @__parser2[1] = null;
@@ -723,7 +722,7 @@ namespace ASP {
             // The closing div tags here must balance the divs opened before the multipage, or the
             // page layout breaks.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n       \r\n       </div>\r\n            </div>\r\n       ");
-            global::admin_featureaccess_default_aspx @__parser = this;
+            global::ASP.admin_featureaccess_default_aspx @__parser = this;
             object[] @__parser1 = new object[5];
             @__parser1[0] = @__ctrl1;
             @__parser1[1] = null;
