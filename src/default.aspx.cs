@@ -1,10 +1,14 @@
 using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 /// <summary>
 /// The code-behind of admin/featureaccess/default.aspx: the page's controls, which the generated
-/// class ASP.admin_featureaccess_default_aspx builds.
+/// class ASP.admin_featureaccess_default_aspx builds, and what they do. The kept values live in
+/// FeatureAccessSettings.
 /// </summary>
 public class admin_featureaccess_Default : System.Web.UI.Page {
 
@@ -27,4 +31,91 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
         Feature3, Feature4, Feature5;
     protected global::System.Web.UI.WebControls.TextBox Code1, Code2, Code3, Code4, Code5, UnlockCode;
     protected global::System.Web.UI.WebControls.Label FIPSAlert;
+
+    private RadioButtonList[] features;
+
+    private TextBox[] codes;
+
+    private LinkButton[] requestCodeButtons;
+
+    protected override void OnInit(EventArgs e) {
+        base.OnInit(e);
+        this.features = new[] { this.Feature1, this.Feature2, this.Feature3, this.Feature4, this.Feature5 };
+        this.codes = new[] { this.Code1, this.Code2, this.Code3, this.Code4, this.Code5 };
+        this.requestCodeButtons = new[] { this.RequestCodeButton1, this.RequestCodeButton2, this.RequestCodeButton3, this.RequestCodeButton4, this.RequestCodeButton5 };
+        foreach (LinkButton button in this.requestCodeButtons) button.Click += this.RequestCodeButton_Click;
+        this.ClearButton.Click += this.ClearButton_Click;
+        this.UnlockButton.Click += this.UnlockButton_Click;
+        foreach (LinkButton link in this.MenuAccessPage.Controls.OfType<LinkButton>()) link.Click += this.SetPermissions_Click;
+        this.DisableMenusWithNoAccess.SelectedIndexChanged += this.DisableMenusWithNoAccess_SelectedIndexChanged;
+    }
+
+    // Shown on every request, after the handlers have changed what is kept.
+    protected override void OnPreRender(EventArgs e) {
+        base.OnPreRender(e);
+        FeatureAccessSettings settings = new FeatureAccessSettings();
+        for (int i = 0; i < 5; i++) {
+            this.features[i].SelectedValue = settings.Get("Feature" + (i + 1), "False");
+            this.codes[i].Text = settings.Get("RequestCode" + (i + 1), "");
+        }
+        this.DisableMenusWithNoAccess.SelectedValue = settings.Get("DisableMenusWithNoAccess", "False");
+    }
+
+    private void RequestCodeButton_Click(object sender, EventArgs e) {
+        int feature = Array.IndexOf(this.requestCodeButtons, sender) + 1;
+        byte[] random = new byte[16];
+        using (RandomNumberGenerator generator = RandomNumberGenerator.Create()) generator.GetBytes(random);
+        FeatureAccessSettings settings = new FeatureAccessSettings();
+        settings.Set("RequestCode" + feature, feature + "-" + BitConverter.ToString(random).Replace("-", ""));
+        settings.Save();
+    }
+
+    private void ClearButton_Click(object sender, EventArgs e) {
+        FeatureAccessSettings settings = new FeatureAccessSettings();
+        for (int i = 1; i <= 5; i++) settings.Set("RequestCode" + i, "");
+        settings.Save();
+    }
+
+    private void UnlockButton_Click(object sender, EventArgs e) {
+        string unlockCode = this.UnlockCode.Text.Trim();
+        if (unlockCode.Length == 0) {
+            this.Alert("Please enter an Unlock Code.");
+            return;
+        }
+        FeatureAccessSettings settings = new FeatureAccessSettings();
+        bool unlocked = false;
+        for (int i = 1; i <= 5; i++) {
+            string requestCode = settings.Get("RequestCode" + i, "");
+            if (requestCode.Length > 0 && UnlockCodeCheck.IsValid(requestCode, unlockCode)) {
+                settings.Set("Feature" + i, "True");
+                settings.Set("RequestCode" + i, "");
+                unlocked = true;
+            }
+        }
+        if (!unlocked) {
+            this.Alert("The Unlock Code is not valid.");
+            return;
+        }
+        settings.Save();
+        this.UnlockCode.Text = "";
+        this.Alert("The feature has been unlocked.");
+    }
+
+    // Opens the permission settings of the menu whose row holds the link: its label stands in
+    // the literal just before the link ("&nbsp;label</td>...").
+    private void SetPermissions_Click(object sender, EventArgs e) {
+        string cell = ((LiteralControl)this.MenuAccessPage.Controls[this.MenuAccessPage.Controls.IndexOf((Control)sender) - 1]).Text;
+        string menu = HttpUtility.HtmlDecode(cell.Substring(0, cell.IndexOf("</td>"))).Trim();
+        this.Response.Redirect("permissions.aspx?menu=" + HttpUtility.UrlEncode(menu));
+    }
+
+    private void DisableMenusWithNoAccess_SelectedIndexChanged(object sender, EventArgs e) {
+        FeatureAccessSettings settings = new FeatureAccessSettings();
+        settings.Set("DisableMenusWithNoAccess", this.DisableMenusWithNoAccess.SelectedValue);
+        settings.Save();
+    }
+
+    private void Alert(string message) {
+        this.ClientScript.RegisterStartupScript(this.GetType(), "alert", "alert(" + HttpUtility.JavaScriptStringEncode(message, true) + ");", true);
+    }
 }

@@ -7,7 +7,23 @@ using Xunit;
 namespace FeatureAccess.Tests;
 
 /// <summary>A page as the browser holds it: where it came from and its HTML.</summary>
-public record Page(Uri Url, string Html);
+public record Page(Uri Url, string Html) {
+    static Dictionary<string, string> Attributes(string tag) =>
+        Regex.Matches(tag, "(\\w+)=\"([^\"]*)\"").ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+
+    public IEnumerable<Dictionary<string, string>> Inputs =>
+        Regex.Matches(Html, "<input\\b[^>]*>").Select(m => Attributes(m.Value));
+
+    /// <summary>Each text area's name and text (without the line break that follows its tag).</summary>
+    public Dictionary<string, string> TextAreas =>
+        Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>\\r?\\n?(.*?)</textarea>", RegexOptions.Singleline)
+            .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+
+    /// <summary>The value of the text box or the checked radio button named so.</summary>
+    public string? Value(string name) =>
+        Inputs.Where(a => a.GetValueOrDefault("name") == name && (a.GetValueOrDefault("type") != "radio" || a.ContainsKey("checked")))
+            .Select(a => a.GetValueOrDefault("value") ?? "").FirstOrDefault();
+}
 
 [CollectionDefinition("host")]
 public class HostCollection : ICollectionFixture<PageHost> { }
@@ -32,6 +48,7 @@ public sealed class PageHost : IDisposable {
             Directory.CreateDirectory(Path.GetDirectoryName(target)!);
             File.Copy(file, target);
         }
+        Directory.CreateDirectory(Path.Combine(root, "App_Data"));
         int port = FreePort();
         baseUri = new Uri($"http://127.0.0.1:{port}");
         var start = new ProcessStartInfo("setsid", $"bash {Path.Combine(repo, "start.sh")}") { RedirectStandardOutput = true };
@@ -75,13 +92,11 @@ public sealed class PageHost : IDisposable {
     /// <summary>Posts the page's form with what a browser sends, changed as given.</summary>
     public async Task<Page> Post(Page page, params (string Name, string Value)[] changes) {
         var fields = new Dictionary<string, string>();
-        foreach (Match input in Regex.Matches(page.Html, "<input\\b[^>]*>")) {
-            var a = Regex.Matches(input.Value, "(\\w+)=\"([^\"]*)\"").ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+        foreach (var a in page.Inputs) {
             bool sent = a.GetValueOrDefault("type") is "hidden" or "text" || a.GetValueOrDefault("type") == "radio" && a.ContainsKey("checked") && !a.ContainsKey("disabled");
             if (sent) fields[a["name"]] = a.GetValueOrDefault("value") ?? "";
         }
-        foreach (Match area in Regex.Matches(page.Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>\\r?\\n?(.*?)</textarea>", RegexOptions.Singleline))
-            fields[area.Groups[1].Value] = WebUtility.HtmlDecode(area.Groups[2].Value);
+        foreach (var (name, text) in page.TextAreas) fields[name] = text;
         foreach (var (name, value) in changes) fields[name] = value;
         string action = WebUtility.HtmlDecode(Regex.Match(page.Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
         HttpResponseMessage response = await client.PostAsync(new Uri(page.Url, action), new FormUrlEncodedContent(fields));
