@@ -7,7 +7,7 @@ cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}
 WEB_ROOT=$(cd "${WEB_ROOT:-web}" && pwd)
-if [ ! -f web/bin/FeatureAccess.dll ] || [ -n "$(find src stubs FeatureAccess.csproj -newer web/bin/FeatureAccess.dll | head -n 1)" ]; then
+if [ ! -f web/bin/FeatureAccess.dll ] || [ -n "$(find src stubs FeatureAccess.csproj -newer web/bin/FeatureAccess.dll -name '*.cs*' -not -path '*/obj/*' | head -n 1)" ]; then
     dotnet build FeatureAccess.csproj -nologo -v q
 fi
 run=$(mktemp -d)

@@ -51,7 +51,7 @@ public sealed class PageHost : IDisposable {
         Directory.CreateDirectory(Path.Combine(root, "App_Data"));
         int port = FreePort();
         baseUri = new Uri($"http://127.0.0.1:{port}");
-        var start = new ProcessStartInfo("setsid", $"bash {Path.Combine(repo, "start.sh")}") { RedirectStandardOutput = true };
+        var start = new ProcessStartInfo("setsid", $"bash {Path.Combine(repo, "start.sh")}");
         start.Environment["WEB_ROOT"] = root;
         start.Environment["PORT"] = port.ToString();
         start.Environment["FASTCGI_PORT"] = FreePort().ToString();
