@@ -38,6 +38,8 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
 
     private LinkButton[] requestCodeButtons;
 
+    private readonly FeatureAccessSettings settings = new FeatureAccessSettings();
+
     protected override void OnInit(EventArgs e) {
         base.OnInit(e);
         this.features = new[] { this.Feature1, this.Feature2, this.Feature3, this.Feature4, this.Feature5 };
@@ -53,27 +55,24 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
     // Shown on every request, after the handlers have changed what is kept.
     protected override void OnPreRender(EventArgs e) {
         base.OnPreRender(e);
-        FeatureAccessSettings settings = new FeatureAccessSettings();
         for (int i = 0; i < 5; i++) {
-            this.features[i].SelectedValue = settings.Get("Feature" + (i + 1), "False");
-            this.codes[i].Text = settings.Get("RequestCode" + (i + 1), "");
+            this.features[i].SelectedValue = this.settings.Get("Feature" + (i + 1), "False");
+            this.codes[i].Text = this.settings.Get("RequestCode" + (i + 1), "");
         }
-        this.DisableMenusWithNoAccess.SelectedValue = settings.Get("DisableMenusWithNoAccess", "False");
+        this.DisableMenusWithNoAccess.SelectedValue = this.settings.Get("DisableMenusWithNoAccess", "False");
     }
 
     private void RequestCodeButton_Click(object sender, EventArgs e) {
         int feature = Array.IndexOf(this.requestCodeButtons, sender) + 1;
         byte[] random = new byte[16];
         using (RandomNumberGenerator generator = RandomNumberGenerator.Create()) generator.GetBytes(random);
-        FeatureAccessSettings settings = new FeatureAccessSettings();
-        settings.Set("RequestCode" + feature, feature + "-" + BitConverter.ToString(random).Replace("-", ""));
-        settings.Save();
+        this.settings.Set("RequestCode" + feature, feature + "-" + BitConverter.ToString(random).Replace("-", ""));
+        this.settings.Save();
     }
 
     private void ClearButton_Click(object sender, EventArgs e) {
-        FeatureAccessSettings settings = new FeatureAccessSettings();
-        for (int i = 1; i <= 5; i++) settings.Set("RequestCode" + i, "");
-        settings.Save();
+        for (int i = 1; i <= 5; i++) this.settings.Set("RequestCode" + i, "");
+        this.settings.Save();
     }
 
     private void UnlockButton_Click(object sender, EventArgs e) {
@@ -82,13 +81,12 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
             this.Alert("Please enter an Unlock Code.");
             return;
         }
-        FeatureAccessSettings settings = new FeatureAccessSettings();
         bool unlocked = false;
         for (int i = 1; i <= 5; i++) {
-            string requestCode = settings.Get("RequestCode" + i, "");
+            string requestCode = this.settings.Get("RequestCode" + i, "");
             if (requestCode.Length > 0 && UnlockCodeCheck.IsValid(requestCode, unlockCode)) {
-                settings.Set("Feature" + i, "True");
-                settings.Set("RequestCode" + i, "");
+                this.settings.Set("Feature" + i, "True");
+                this.settings.Set("RequestCode" + i, "");
                 unlocked = true;
             }
         }
@@ -96,7 +94,7 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
             this.Alert("The Unlock Code is not valid.");
             return;
         }
-        settings.Save();
+        this.settings.Save();
         this.UnlockCode.Text = "";
         this.Alert("The feature has been unlocked.");
     }
@@ -110,9 +108,8 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
     }
 
     private void DisableMenusWithNoAccess_SelectedIndexChanged(object sender, EventArgs e) {
-        FeatureAccessSettings settings = new FeatureAccessSettings();
-        settings.Set("DisableMenusWithNoAccess", this.DisableMenusWithNoAccess.SelectedValue);
-        settings.Save();
+        this.settings.Set("DisableMenusWithNoAccess", this.DisableMenusWithNoAccess.SelectedValue);
+        this.settings.Save();
     }
 
     private void Alert(string message) {
