@@ -83,8 +83,9 @@ public sealed class PageHost : IDisposable {
 
     public void Reset() => File.Delete(SettingsFile);
 
-    public async Task<Page> Get(string path = FeatureAccess) {
-        HttpResponseMessage response = await client.GetAsync(new Uri(baseUri, path));
+    public async Task<Page> Get(string path = FeatureAccess) => await Read(await client.GetAsync(new Uri(baseUri, path)));
+
+    static async Task<Page> Read(HttpResponseMessage response) {
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         return new Page(response.RequestMessage!.RequestUri!, await response.Content.ReadAsStringAsync());
     }
@@ -99,9 +100,7 @@ public sealed class PageHost : IDisposable {
         foreach (var (name, text) in page.TextAreas) fields[name] = text;
         foreach (var (name, value) in changes) fields[name] = value;
         string action = WebUtility.HtmlDecode(Regex.Match(page.Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
-        HttpResponseMessage response = await client.PostAsync(new Uri(page.Url, action), new FormUrlEncodedContent(fields));
-        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        return new Page(response.RequestMessage!.RequestUri!, await response.Content.ReadAsStringAsync());
+        return await Read(await client.PostAsync(new Uri(page.Url, action), new FormUrlEncodedContent(fields)));
     }
 
     /// <summary>A click on a link that posts back (__doPostBack), as on a tab or a LinkButton.</summary>
