@@ -108,7 +108,7 @@ namespace ASP {
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "LinkButton31";
             __parser.CssClass = "stLink";
-            // This link also skips validation, so permission editing for Web API Documentation
+            // This link also skips validation, so permission editing for User Manual
             // opens even when other fields on the page fail their validators.
             __parser.CausesValidation = false;
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control132();
@@ -178,8 +178,8 @@ namespace ASP {
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "LinkButton20";
             __parser.CssClass = "stLink";
-            // Validation is skipped for the Whats New link, the same as for the other feature
-            // rows.
+            // Validation is skipped for the Web API Documentation link, the same as for the other
+            // feature rows.
             __parser.CausesValidation = false;
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control135();
             System.Web.UI.IParserAccessor __parser1 = ((System.Web.UI.IParserAccessor)(__parser));
