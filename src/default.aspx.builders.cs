@@ -10,7 +10,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public admin_featureaccess_default_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/admin/featureaccess/default.aspx";
+            this.AppRelativeVirtualPath = "~/admin/featureaccess/default.aspx";
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -34,14 +34,14 @@ namespace ASP {
         // reflection and, where it is not loaded, the trace data goes nowhere.
         private static System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
             System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false);
-            if ((helperClass != null)) {
+            if (helperClass != null) {
                 return helperClass.GetMethod(helperName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
             }
             return null;
         }
 
         private void @__PageInspector_SetTraceData(object[] parameters) {
-            if ((global::ASP.admin_featureaccess_default_aspx.@__PageInspector_SetTraceData_Method != null)) {
+            if (global::ASP.admin_featureaccess_default_aspx.@__PageInspector_SetTraceData_Method != null) {
                 global::ASP.admin_featureaccess_default_aspx.@__PageInspector_SetTraceData_Method.Invoke(null, parameters);
             }
         }

@@ -55,7 +55,7 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
     // Shown on every request, after the handlers have changed what is kept.
     protected override void OnPreRender(EventArgs e) {
         base.OnPreRender(e);
-        for (int i = 0; i < 5; i++) {
+        for (int i = 0; i < this.features.Length; i++) {
             this.features[i].SelectedValue = this.settings.Get("Feature" + (i + 1), "False");
             this.codes[i].Text = this.settings.Get("RequestCode" + (i + 1), "");
         }
@@ -71,7 +71,7 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
     }
 
     private void ClearButton_Click(object sender, EventArgs e) {
-        for (int i = 1; i <= 5; i++) this.settings.Set("RequestCode" + i, "");
+        for (int i = 1; i <= this.codes.Length; i++) this.settings.Set("RequestCode" + i, "");
         this.settings.Save();
     }
 
@@ -82,7 +82,7 @@ public class admin_featureaccess_Default : System.Web.UI.Page {
             return;
         }
         bool unlocked = false;
-        for (int i = 1; i <= 5; i++) {
+        for (int i = 1; i <= this.codes.Length; i++) {
             string requestCode = this.settings.Get("RequestCode" + i, "");
             if (requestCode.Length > 0 && UnlockCodeCheck.IsValid(requestCode, unlockCode)) {
                 this.settings.Set("Feature" + i, "True");
